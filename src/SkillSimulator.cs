@@ -40,6 +40,11 @@ namespace MHFSS2
 			}
 		}
 
+		internal OleDbConnection Connection
+		{
+			get { return m_Conn; }
+		}
+
 		/// <summary>
 		/// Close and Dispose errors are ignored so that shutdown continues.
 		/// </summary>

@@ -1,0 +1,15 @@
+using System.IO;
+
+namespace MHFSS2
+{
+  class Utility
+  {
+    /// <summary>
+    /// The database file in the program's folder.
+    /// </summary>
+    public static string GetDatabase()
+    {
+      return Path.Combine(Path.GetDirectoryName(typeof(Utility).Assembly.Location), "MHFSS2.db");
+    }
+  }
+}
