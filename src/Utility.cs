@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 
 namespace MHFSS2
@@ -9,7 +10,7 @@ namespace MHFSS2
     /// </summary>
     public static string GetDatabase()
     {
-      return Path.Combine(Path.GetDirectoryName(typeof(Utility).Assembly.Location), "MHFSS2.db");
+      return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MHFSS2.db");
     }
   }
 }

@@ -86,6 +86,7 @@ namespace CheckComboBoxTest
         void ShowList()
         {
             DroppedDown = false;
+            m_List.Font = Font;
             int nHeight = Math.Max(1, m_List.Items.Count) * (m_List.ItemHeight + 2) + 4;
             m_DropDown.Items[0].Size = new Size(Width, nHeight);
             m_DropDown.Show(this, new Point(0, Height));

@@ -15,6 +15,10 @@ namespace CustomControlLibrary
 
     public class Splitter : System.Windows.Forms.Splitter
     {
+        public Splitter()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
     }
 
     public class PanelColors
