@@ -107,11 +107,12 @@ INSERT INTO JewelTable VALUES
 
 INSERT INTO JewelSkillTable VALUES
   (1, 1, 1),
-  (2, 1, 3), (2, 2, -1),
+  (2, 1, 3),
   (3, 3, 2),
   (4, 2, 5), (4, 3, -1),
   (5, 1, 3),
-  (6, 5, 3), (6, 1, -1);
+  (6, 5, 3), (6, 1, -1),
+  (2, 2, -1);
 
 INSERT INTO JewelDetailTable VALUES
   (1, 100, 1, 1, 7, 1, 0, 0, 0, 0),

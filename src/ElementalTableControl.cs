@@ -25,6 +25,11 @@ namespace MHFSS2
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                m_strFmt.Dispose();
+                m_ValueFont.Dispose();
+            }
             base.Dispose(disposing);
         }
         private void InitializeComponent()

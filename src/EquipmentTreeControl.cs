@@ -66,9 +66,10 @@ namespace MHFSS2
         #region オーバーライド
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null))
+            if (disposing)
             {
                 m_LinePen.Dispose();
+                m_SFMT.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -411,7 +411,7 @@ namespace MHFSS2 {
 			var strBody = string.Format(@"http://mhf.inven.co.kr/dataninfo/item/common_detail.php?code={0}", nCode);
 
 			var oStartInfo = new ProcessStartInfo(@"iexplore.exe", strBody);
-			Process.Start(oStartInfo);
+			using (Process.Start(oStartInfo)) {}
 		}
 
 		private void m_tsmCopy_Click(object sender, EventArgs e) {
@@ -462,7 +462,7 @@ namespace MHFSS2 {
 			var address         = string.Format(@"http://mhf.inven.co.kr/dataninfo/item/common_detail.php?code={0}", itemCode);
 			var processStartInfo = new ProcessStartInfo(@"iexplore.exe", address);
 
-			Process.Start(processStartInfo);
+			using (Process.Start(processStartInfo)) {}
 		}
 	}
 }

@@ -74,7 +74,8 @@ namespace MHFSS2
 				"Where A.j_Code = B.j_Code " +
 				"AND A.j_Code IN (SELECT j_Code FROM JewelSkillTable as C " + 
 								"WHERE c.s_Point > 0 " +
-								"AND C.s_Code = ?)";
+								"AND C.s_Code = ?) " +
+				"ORDER BY A.j_Code";
 
 
 			OleDbCommand	oCmd	= new OleDbCommand(strSQL, m_Conn);
@@ -123,6 +124,7 @@ namespace MHFSS2
 					oJewel.SkillList.Add(oSkill);
 				}
 			}
+			oReader.Close();
 
 			return oList;
 		}
@@ -133,7 +135,8 @@ namespace MHFSS2
 			string			strSQL	= "SELECT A.j_Code, j_Rare, j_Job, j_Slot, j_KorName, j_SP, s_Code, s_Point " +
 				"FROM JewelTable as A, JewelSkillTable as B " + 
 				"Where A.j_Code = B.j_Code " +
-				"AND A.j_KorName LIKE ?";
+				"AND A.j_KorName LIKE ? " +
+				"ORDER BY A.j_Code";
 
 			OleDbCommand	oCmd	= new OleDbCommand(strSQL, m_Conn);
 			// The name is wrapped in wildcards, so any jewel whose name contains the text matches.
@@ -180,6 +183,7 @@ namespace MHFSS2
 					oJewel.SkillList.Add(oSkill);
 				}
 			}
+			oReader.Close();
 
 			return oList;
 		}
@@ -270,6 +274,7 @@ namespace MHFSS2
 					}
 				}
 			}
+			oReader.Close();
 
 			if(oEquip != null && oEquip.SkillList != null)
 			{
@@ -501,6 +506,7 @@ namespace MHFSS2
 				oList.Add(oData);
 				nLevel--;
 			}
+			oReader.Close();
 
 			return oList;
 		}
@@ -692,6 +698,7 @@ namespace MHFSS2
 					oItemData.ItemArray[3].ItemCount	= oReader.GetInt32(8);
 				}
 			}
+			oReader.Close();
 
 			return oItemData;
 		}
@@ -715,6 +722,12 @@ namespace MHFSS2
 			for(int i = 0; i < oItems.Length; i++)
 			{
 				ItemData		oItem;
+
+				// A slot left unset by GetJewelItemData(nJewelCode) adds nothing.
+				if(oItems[i] == null)
+				{
+					continue;
+				}
 
 				if(oItemTable.Contains(oItems[i].ItemCode))
 				{
@@ -753,6 +766,7 @@ namespace MHFSS2
 
 				oList.Add(oData);
 			}
+			oReader.Close();
 
 			return oList;
 		}
@@ -783,6 +797,7 @@ namespace MHFSS2
 			oReader			= oCmd.ExecuteReader();
 			if(!oReader.Read())
 			{
+				oReader.Close();
 				return oTreeList;
 			}
 
@@ -822,6 +837,7 @@ namespace MHFSS2
 
 				oReader				= oCmd.ExecuteReader();
 			}
+			oReader.Close();
 
 			return oTreeList;
 		}
@@ -836,12 +852,14 @@ namespace MHFSS2
 
 			OleDbDataReader	oReader		= oCmd.ExecuteReader();
 
+			string			strName		= string.Empty;
 			if(oReader.Read())
 			{
-				return oReader.GetString(0);
+				strName		= oReader.GetString(0);
 			}
+			oReader.Close();
 
-			return string.Empty;
+			return strName;
 		}
 	}
 }

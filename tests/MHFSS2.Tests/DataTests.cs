@@ -123,6 +123,10 @@ namespace MHFSS2.Tests
             Assert.Equal(100, Sim.GetJewelItemData(1, jewelTable));
             Assert.Equal(100, Sim.GetJewelItemData(1, jewelTable));
             Assert.Equal(2, (jewelTable[7] as ItemData).ItemCount);
+            // A jewel with no detail row adds no materials.
+            int nCount = jewelTable.Count;
+            Sim.GetJewelItemData(999, jewelTable);
+            Assert.Equal(nCount, jewelTable.Count);
         }
 
         [Fact]
