@@ -149,7 +149,7 @@ namespace MHFSS2
         }
       }
 
-      throw new ArgumentException("object is not a SkillInfoData");
+      throw new ArgumentException("object is not a CustomSkillData");
     }
     #endregion
   }

@@ -246,7 +246,7 @@ namespace MHFSS2 {
 			this.m_lstTotalEquip.Size = new System.Drawing.Size(594, 186);
 			this.m_lstTotalEquip.Sorted = true;
 			this.m_lstTotalEquip.TabIndex = 0;
-			this.m_lstTotalEquip.SelectedIndexChanged += new System.EventHandler(this.m_lstTotal_SelectedIndexChanged);
+			this.m_lstTotalEquip.SelectedIndexChanged += new System.EventHandler(this.m_lstTotalEquip_SelectedIndexChanged);
 			this.m_lstTotalEquip.MouseDown += new System.Windows.Forms.MouseEventHandler(this.m_lstTotalEquip_MouseDown);
 			//
 			// splitter1
@@ -403,14 +403,14 @@ namespace MHFSS2 {
 		/// Fires for the equipment list only. SelectedItem is null when the selection is cleared,
 		/// so no page is opened then.
 		/// </summary>
-		private void m_lstTotal_SelectedIndexChanged(object sender, EventArgs e) {
+		private void m_lstTotalEquip_SelectedIndexChanged(object sender, EventArgs e) {
 			var item = m_lstTotalEquip.SelectedItem as ItemData;
 			if (item == null) return;
 			
 			var nCode = SkillSimulator.Instance.GetInvenCode(item.ItemCode);
-			var strBody = string.Format(@"http://mhf.inven.co.kr/dataninfo/item/common_detail.php?code={0}", nCode);
+			var strAddress = string.Format(@"http://mhf.inven.co.kr/dataninfo/item/common_detail.php?code={0}", nCode);
 
-			var oStartInfo = new ProcessStartInfo(@"iexplore.exe", strBody);
+			var oStartInfo = new ProcessStartInfo(@"iexplore.exe", strAddress);
 			using (Process.Start(oStartInfo)) {}
 		}
 
@@ -450,7 +450,7 @@ namespace MHFSS2 {
 		}
 
 		/// <summary>
-		/// Mirrors the equipment handler for the ornament list, opening the material's page for the
+		/// Mirrors the equipment handler for the jewel list, opening the material's page for the
 		/// selected item.
 		/// </summary>
 		private void m_lstTotalJewel_SelectedIndexChanged(object sender, EventArgs e) {
@@ -458,8 +458,8 @@ namespace MHFSS2 {
 			var item = m_lstTotalJewel.SelectedItem as ItemData;
 			if (item == null) return;
 			
-			var itemCode        = SkillSimulator.Instance.GetInvenCode(item.ItemCode);
-			var address         = string.Format(@"http://mhf.inven.co.kr/dataninfo/item/common_detail.php?code={0}", itemCode);
+			var invenCode       = SkillSimulator.Instance.GetInvenCode(item.ItemCode);
+			var address         = string.Format(@"http://mhf.inven.co.kr/dataninfo/item/common_detail.php?code={0}", invenCode);
 			var processStartInfo = new ProcessStartInfo(@"iexplore.exe", address);
 
 			using (Process.Start(processStartInfo)) {}
