@@ -73,7 +73,7 @@ namespace MHFSS2
                 {
                     // Cells are shifted one 50x20 cell right and down, past the headers, plus 2 px
                     // lower. For example, row 0, column 0 starts at (50, 22).
-                    m_RectArray[i][j] = new RectangleF((float)((j + 1) * 50), (float)((i + 1) * 20 + 2), 50, 20);
+                    m_RectArray[i][j] = new RectangleF((j + 1) * 50, (i + 1) * 20 + 2, 50, 20);
                     ValueArray[i][j] = 0;
                 }
             }
@@ -140,17 +140,17 @@ namespace MHFSS2
             px = cx + 10;
             for (int i = 0; i < m_strColHeader.Length; i++)
             {
-                g.DrawString(m_strColHeader[i], this.Font, Brushes.White, (float)px, 4.0f);
+                g.DrawString(m_strColHeader[i], this.Font, Brushes.White, px, 4.0f);
 
                 px += cx;
             }
 
             // The first row label uses a different x offset from the others.
-            g.DrawString(m_strRowHeader[0], this.Font, Brushes.White, 10.0f, (float)cy + 4);
+            g.DrawString(m_strRowHeader[0], this.Font, Brushes.White, 10.0f, cy + 4);
             py = cy * 2 + 4;
             for (int i = 1; i < m_strRowHeader.Length; i++)
             {
-                g.DrawString(m_strRowHeader[i], this.Font, Brushes.White, 16.0f, (float)py);
+                g.DrawString(m_strRowHeader[i], this.Font, Brushes.White, 16.0f, py);
                 py += cy;
             }
 

@@ -201,7 +201,7 @@ namespace MHFSS2 {
                 sb.AppendLine();
             }
 
-            return sb.ToString();;
+            return sb.ToString();
         }
     }
 

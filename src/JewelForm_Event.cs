@@ -105,7 +105,7 @@ namespace MHFSS2
 			// 인터넷 익스플로어에서 해당 URL을 보여주는 프로세스 시작
 			ProcessStartInfo	startInfo = new ProcessStartInfo("iexplore.exe", szWebAddr);
 			// Opens Internet Explorer directly, not the default browser.
-			System.Diagnostics.Process.Start(startInfo);
+			Process.Start(startInfo);
 		}
 	}
 }

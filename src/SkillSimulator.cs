@@ -198,7 +198,7 @@ namespace MHFSS2
 			string		strCmd		= _MakeSearchSQL(nSex, nJob, nPart, nRare, strName, oSkillCodeArray);
 			ArrayList	oList		= new ArrayList();
 
-			OleDbCommand	oCmd	= new OleDbCommand(strCmd.ToString(), m_Conn);
+			OleDbCommand	oCmd	= new OleDbCommand(strCmd, m_Conn);
 
 			OleDbDataReader		oReader		= oCmd.ExecuteReader();
 
